@@ -1,0 +1,6 @@
+namespace AlneDex.BatchInput.Common
+{
+    public static class BatchInputProcessStatics
+    {
+    }
+}

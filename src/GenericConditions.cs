@@ -1,0 +1,6 @@
+namespace AlneDex.BatchInput.Common.Conditions
+{
+    public static class GenericConditions
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlneDex.BatchInput.Common.Interfaces
+{
+    public interface IContext
+    {
+    }
+}

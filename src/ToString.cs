@@ -1,0 +1,6 @@
+namespace AlneDex.BatchInput.Common.ObjectModel
+{
+    public static class ToString
+    {
+    }
+}
